@@ -1,0 +1,23 @@
+namespace GoogleMobileAds.Common
+{
+    /// <summary>
+    /// This interface is represents callbacks that are going to be triggered by Ad clients.
+    /// </summary>
+    internal interface IAdListener
+    {
+        /// <summary>
+        /// Closing fires before Closed, so listeners can react while the ad is still going away.
+        /// </summary>
+        void FireAdLoaded();
+
+        void FireAdFailedToLoad(string message);
+
+        void FireAdOpened();
+      
+        void FireAdClosing();
+        
+        void FireAdClosed();
+        
+        void FireAdLeftApplication();
+    }
+}
