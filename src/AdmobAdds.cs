@@ -19,6 +19,7 @@ public class AdmobAdds: MonoBehaviour{
 	static BannerView bannerView;
 	static InterstitialAd interstitial;
 	private void _LoadBanner(){
+		if (bannerView != null) bannerView.Destroy();
 		bannerView = new BannerView(BannerID, AdSize.Banner, AdPosition.Top);
 
 		AdRequest request = new AdRequest.Builder().Build();
@@ -27,6 +28,7 @@ public class AdmobAdds: MonoBehaviour{
 		bannerView.LoadAd(request);
 	}
 	private void _LoadInterstitial(){
+		if (interstitial != null) interstitial.Destroy();
 		interstitial = new InterstitialAd(InterstitialID);
 		AdRequest request = new AdRequest.Builder().Build();
 		interstitial.LoadAd(request);
@@ -46,17 +48,18 @@ public class AdmobAdds: MonoBehaviour{
 			if (GameOver_Interstitial == true) {
 				if (interstitial.IsLoaded ()) {
 					Load_Interstitial ();
+					GameOver_Interstitial = false;
 				}
 			
 			}
 	}
 	/// <summary>
-	/// Requests a fresh ad and shows right away; the shown ad is the one loaded earlier.
+	/// Shows the ad loaded earlier, then requests a fresh one for the next show.
 	/// </summary>
 	public static void Load_Interstitial(){
+			interstitial.Show();
 		AdRequest request = new AdRequest.Builder().Build();
 		interstitial.LoadAd(request);
-			interstitial.Show();
 	}
 	public static void Load_Banner(){
 		bannerView.Show();

@@ -27,10 +27,11 @@ public class JobTests
     }
 
     [Fact]
-    public void StartCreatesAndLoadsBothAds()
+    public void StartCreatesAndLoadsBothAdsAndDestroysThoseOfAnEarlierStart()
     {
-        Assert.Equal("banner B: created, 320x50 at Top\nbanner B: loaded\ninterstitial I: created\ninterstitial I: loaded\n",
-            Run(() => Start()));
+        Start();
+        Assert.Equal("banner B: destroyed\nbanner B: created, 320x50 at Top\nbanner B: loaded\n"
+            + "interstitial I: destroyed\ninterstitial I: created\ninterstitial I: loaded\n", Run(() => Start()));
     }
 
     [Fact]
@@ -41,7 +42,7 @@ public class JobTests
         Assert.Equal("banner B: shown\n", Run(() => Unity.Send(ads, "Update")));
         ads.MainMenu_Banner = false;
         ads.GameOver_Interstitial = true;
-        Assert.Equal("interstitial I: loaded\ninterstitial I: shown\n", Run(() => { Unity.Send(ads, "Update"); Unity.Send(ads, "Update"); }));
+        Assert.Equal("interstitial I: shown\ninterstitial I: loaded\n", Run(() => { Unity.Send(ads, "Update"); Unity.Send(ads, "Update"); }));
     }
 
     [Fact]
@@ -55,7 +56,7 @@ public class JobTests
     public void LoadAndHideInterstitialThenUpdateShowsNothing()
     {
         var ads = Start();
-        Assert.Equal("interstitial I: loaded\ninterstitial I: shown\ninterstitial I: destroyed\n",
+        Assert.Equal("interstitial I: shown\ninterstitial I: loaded\ninterstitial I: destroyed\n",
             Run(() => { AdmobAdds.Load_Interstitial(); AdmobAdds.Hide_Interstitial(); }));
         ads.GameOver_Interstitial = true;
         Assert.Equal("", Run(() => Unity.Send(ads, "Update")));

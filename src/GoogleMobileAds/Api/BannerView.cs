@@ -19,5 +19,7 @@ namespace GoogleMobileAds.Api
         public void Show() => client.ShowBannerView();
 
         public void Hide() => client.HideBannerView();
+
+        public void Destroy() => client.DestroyBannerView();
     }
 }
