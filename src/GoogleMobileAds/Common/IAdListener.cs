@@ -5,15 +5,15 @@ namespace GoogleMobileAds.Common
     /// </summary>
     internal interface IAdListener
     {
-        /// <summary>
-        /// Closing fires before Closed, so listeners can react while the ad is still going away.
-        /// </summary>
         void FireAdLoaded();
 
         void FireAdFailedToLoad(string message);
 
         void FireAdOpened();
       
+        /// <summary>
+        /// Closing fires before Closed, so listeners can react while the ad is still going away.
+        /// </summary>
         void FireAdClosing();
         
         void FireAdClosed();
